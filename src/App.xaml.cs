@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using TakingExamAPP.Views;
 using TakingExamAPP.DataStructures.Enumerations;
-using TakingExamAPP.Global;
 
 namespace TakingExamAPP
 {

@@ -1,11 +1,9 @@
-namespace TakingExamAPP.DataStructures
+namespace TakingExamAPP.DataStructures.Enumerations
 {
     /// <summary>
     /// The two language enums share numeric values, so a Language can be cast to its LanguageName
     /// and back.
     /// </summary>
-    public class Enumerations
-    {
         public enum Language : int
         {
             unknown = 0,
@@ -51,5 +49,4 @@ namespace TakingExamAPP.DataStructures
             AnsweringQuestionnaire_07,
             ExamFinished_08,
         }
-    }
 }

@@ -1,20 +1,13 @@
 namespace TakingExamAPP.LocalServerTakingExam {
     using System.Runtime.Serialization;
 
-    [DataContract(Name="ProxyAnswer", Namespace="http://schemas.datacontract.org/2004/07/ServerSide.DataStructures")]
-    [System.SerializableAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class ProxyAnswer : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    public partial class ProxyAnswer : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string AnswerContentField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private long ExamineeIDField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string ExamineeID2Field;
@@ -27,9 +20,6 @@ namespace TakingExamAPP.LocalServerTakingExam {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int PartToExamField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private long SubjectIDField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private short UsedTimeField;
@@ -58,19 +48,6 @@ namespace TakingExamAPP.LocalServerTakingExam {
                 if ((object.ReferenceEquals(this.AnswerContentField, value) != true)) {
                     this.AnswerContentField = value;
                     this.RaisePropertyChanged("AnswerContent");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public long ExamineeID {
-            get {
-                return this.ExamineeIDField;
-            }
-            set {
-                if ((this.ExamineeIDField.Equals(value) != true)) {
-                    this.ExamineeIDField = value;
-                    this.RaisePropertyChanged("ExamineeID");
                 }
             }
         }
@@ -123,19 +100,6 @@ namespace TakingExamAPP.LocalServerTakingExam {
                 if ((this.PartToExamField.Equals(value) != true)) {
                     this.PartToExamField = value;
                     this.RaisePropertyChanged("PartToExam");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public long SubjectID {
-            get {
-                return this.SubjectIDField;
-            }
-            set {
-                if ((this.SubjectIDField.Equals(value) != true)) {
-                    this.SubjectIDField = value;
-                    this.RaisePropertyChanged("SubjectID");
                 }
             }
         }

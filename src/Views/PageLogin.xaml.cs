@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media.Animation;
 using TakingExamAPP.DataStructures.Enumerations;
-using TakingExamAPP.Global;
 using Microsoft.Win32;
 using System.Windows.Threading;
 using System.ServiceModel;

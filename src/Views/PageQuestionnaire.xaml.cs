@@ -12,7 +12,6 @@ using System.Windows.Media.Animation;
 using System.Xml.Linq;
 using TakingExamAPP.DataStructures;
 using TakingExamAPP.Helpers;
-using TakingExamAPP.Helpers.Channels;
 using System.Text;
 
 namespace TakingExamAPP.Views

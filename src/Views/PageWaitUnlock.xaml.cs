@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media.Animation;
 using TakingExamAPP.DataStructures.Enumerations;
-using TakingExamAPP.Global;
 
 namespace TakingExamAPP.Views
 {
