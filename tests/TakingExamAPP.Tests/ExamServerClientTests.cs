@@ -106,8 +106,9 @@ namespace TakingExamAPP.Tests
             client.GetUserInfoAsync("test3", "pass3");
 
             Assert.Same(completed.Task, await Task.WhenAny(completed.Task, Task.Delay(TimeSpan.FromSeconds(30))));
-            Assert.Equal(1003, completed.Task.Result.Result.examineeID);
-            Assert.Equal(2, completed.Task.Result.Result.roomid);
+            GetUserInfoCompletedEventArgs result = await completed.Task;
+            Assert.Equal(1003, result.Result.examineeID);
+            Assert.Equal(2, result.Result.roomid);
         }
     }
 }
