@@ -9,9 +9,6 @@ namespace TakingExamAPP.CustomControls
     /// </summary>
     public class RadioList : ListBox
     {
-	    //Field
-	    private int itemIndex = 0;
-
         //建構子
 	    public RadioList()
 	    {
@@ -48,14 +45,11 @@ namespace TakingExamAPP.CustomControls
 			    }
 			    else
 			    {
-				    // The key is a running counter that never resets, so regenerated containers
-				    // receive new numbers rather than 0, 1, 2 again.
-				    rListItem.Key = this.itemIndex;
+				    rListItem.Key = this.ItemContainerGenerator.IndexFromContainer(element);
 				    rListItem.Value = item.ToString();
 			    }
 		    }
 
-		    this.itemIndex++;
 		    base.PrepareContainerForItemOverride(element, item);
 	    }
     }

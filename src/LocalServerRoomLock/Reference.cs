@@ -10,7 +10,7 @@ namespace TakingExamAPP.LocalServerRoomLock {
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(RoomLockJson[]))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(RoomLockJson))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(QueryRoomLockResponseJson))]
-    public partial class BaseResponseJson : object, System.Runtime.Serialization.IExtensibleDataObject {
+    public partial class BaseResponseJson : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
@@ -170,9 +170,6 @@ namespace TakingExamAPP.LocalServerRoomLock {
     [System.SerializableAttribute()]
     public partial class QueryRoomLockResponseJson : BaseResponseJson {
         
-        [System.NonSerializedAttribute()]
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
-        
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private TakingExamAPP.LocalServerRoomLock.RoomLockJson[] RoomLockJsonListField;
         
@@ -181,10 +178,10 @@ namespace TakingExamAPP.LocalServerRoomLock {
         /// </summary>
         public new System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
-                return this.extensionDataField;
+                return base.ExtensionData;
             }
             set {
-                this.extensionDataField = value;
+                base.ExtensionData = value;
             }
         }
         

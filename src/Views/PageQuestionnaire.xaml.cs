@@ -60,8 +60,9 @@ namespace TakingExamAPP.Views
                 // Item needs a Header attribute.
                 LoadGroup(doc.Elements());
             }
-            catch
+            catch (Exception ex)
             {
+                new WindowError(ex).ShowDialog();
             }
         }
 
