@@ -100,6 +100,8 @@ namespace TakingExamAPP.Views
                 return;
             }
 
+            // This build asks no server: any filled account and password go on to the candidate
+            // page, which shows fixed test details.
             //取得並選擇語系
             App.Language = "中文";
             App.Account = account_no;
