@@ -24,7 +24,7 @@ namespace TakingExamAPP.Helpers
         /// Every key maps to an empty string; only the keys are used, as characters to strip from
         /// answers.
         /// </summary>
-        static Dictionary<string, string> values = new Dictionary<string, string>()
+        static Dictionary<string, string> charactersToRemove = new Dictionary<string, string>()
         {
             {"ㄅ", "" }, 
             {"ㄆ", "" },
@@ -98,7 +98,7 @@ namespace TakingExamAPP.Helpers
         public static string[] RemoveEmptyEntriesInAnswer_BandAKeyDown(this string str)
         {
             StringBuilder sb = new StringBuilder(str);
-            foreach (string key in values.Keys)
+            foreach (string key in charactersToRemove.Keys)
             {
                 sb.Replace(key, "");
             }

@@ -15,7 +15,7 @@ namespace TakingExamAPP.Views
         /// Set by the first Submit call so later calls return early. A manual submit and the
         /// time-up dialog can both reach Submit, but only one navigation may happen.
         /// </summary>
-        bool isFianlSaved = false;
+        bool isFinalSaved = false;
         UITimerHelper _uiTimerHelper;
         DispatcherTimer _workTimerHelper;
 
@@ -145,8 +145,8 @@ namespace TakingExamAPP.Views
 
         private void Submit()
         {
-            if (isFianlSaved) { return; }
-            isFianlSaved = true;
+            if (isFinalSaved) { return; }
+            isFinalSaved = true;
 
             StopTimer();
             IsEnabled = false;
@@ -290,9 +290,9 @@ namespace TakingExamAPP.Views
 
             // The count is the sum of character lengths over the pieces returned, not the number
             // of pieces.
-            foreach (string _couwordstrArray in textRange.Text.RemoveEmptyEntriesInAnswer())
+            foreach (string word in textRange.Text.RemoveEmptyEntriesInAnswer())
             {
-                wordsCount += _couwordstrArray.Length;
+                wordsCount += word.Length;
             }
 
             return wordsCount;

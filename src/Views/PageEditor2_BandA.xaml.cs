@@ -15,7 +15,7 @@ namespace TakingExamAPP.Views
 {
     public partial class PageEditor2_BandA : Page
     {
-        private bool isFianlSaved;
+        private bool isFinalSaved;
         private UITimerHelper _uiTimerHelper;
         private DispatcherTimer _workTimerHelper;
 
@@ -148,10 +148,10 @@ namespace TakingExamAPP.Views
         /// </summary>
         private void Submit()
         {
-            if (isFianlSaved)
+            if (isFinalSaved)
             { return; }
 
-            isFianlSaved = true;
+            isFinalSaved = true;
 
             this.StopTimer();
             this.IsEnabled = false;
@@ -178,8 +178,8 @@ namespace TakingExamAPP.Views
             // lands before it, which leaves the caret after the punctuation.
             tp = tp.DocumentStart.GetPositionAtOffset(offset, LogicalDirection.Forward);
 
-            var cactting = (ContentControl)sender;
-            var punctuation = (string)cactting.Content;
+            var button = (ContentControl)sender;
+            var punctuation = (string)button.Content;
 
             TextRange textRange = new TextRange(this.txtEditor.CaretPosition, this.txtEditor.CaretPosition);
             textRange.Text = punctuation;
@@ -210,8 +210,8 @@ namespace TakingExamAPP.Views
 
         private void Dialog_Closed(object sender, EventArgs e)
         {
-            WindowDialog payDialogWindow = sender as WindowDialog;
-            if (payDialogWindow.DialogResult == true)
+            WindowDialog dialogWindow = sender as WindowDialog;
+            if (dialogWindow.DialogResult == true)
             {
                 Submit();
             }

@@ -207,9 +207,9 @@ namespace TakingExamAPP.Views
             ShowTitle(App.Language);
             LoadQuestionnaireList();
 
-            // The confirm button sits inside AACHK, which starts collapsed, so it only shows once
-            // a language has been picked.
-            AACHK.Visibility = System.Windows.Visibility.Visible;
+            // The confirm button sits inside brdConfirm, which starts collapsed, so it only shows
+            // once a language has been picked.
+            brdConfirm.Visibility = System.Windows.Visibility.Visible;
             btnConfirm.Visibility = System.Windows.Visibility.Visible;
         }
 
@@ -218,8 +218,8 @@ namespace TakingExamAPP.Views
             Paragraph para = new Paragraph();
             Run content1 = new Run();
             Run content2 = new Run();
-            // Sets the button visible, yet its AACHK border stays collapsed until a language is
-            // chosen.
+            // Sets the button visible, yet its brdConfirm border stays collapsed until a language
+            // is chosen.
             btnConfirm.Visibility = System.Windows.Visibility.Visible;
             
                 // The title and intro text are the same whatever appLanguage is passed in.

@@ -75,12 +75,12 @@ namespace TakingExamAPP.Views
 
             Run userName = new Run();
             userName.Text = "測試帳號1";
-            Run bandName = new Run();
-            bandName.Text = "TEST1";
+            Run englishName = new Run();
+            englishName.Text = "TEST1";
             Run countryName = new Run();
             countryName.Text = "新加坡";
-            Run strBirthday = new Run();
-            strBirthday.Text = "1990/3/26 上午 12:00:00";
+            Run birthday = new Run();
+            birthday.Text = "1990/3/26 上午 12:00:00";
             Run languageName = new Run();
             languageName.Text = "英語+中文" + Environment.NewLine;
             Run levelName = new Run();
@@ -101,12 +101,12 @@ namespace TakingExamAPP.Views
             paragraph.Inlines.Add(Environment.NewLine);
 
             paragraph.Inlines.Add("Name：");
-            paragraph.Inlines.Add(bandName);
+            paragraph.Inlines.Add(englishName);
             paragraph.Inlines.Add(Environment.NewLine);
             paragraph.Inlines.Add(Environment.NewLine);
 
             paragraph.Inlines.Add(strBirthDay);
-            paragraph.Inlines.Add(strBirthday);
+            paragraph.Inlines.Add(birthday);
             paragraph.Inlines.Add(Environment.NewLine);
             paragraph.Inlines.Add(Environment.NewLine);
 
