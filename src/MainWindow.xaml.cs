@@ -72,7 +72,7 @@ namespace TakingExamAPP
                 App.PartToExam = PartToExam.AnsweringQuestionnaire_07;
                 this.ContentFrame.Navigate(new Uri("/Views/PageQuestionnaire.xaml", UriKind.Relative));
             }
-            else if (App.PageUserInfoViewed == true && ((int)App.PartToExam >= 4))
+            else if (App.PageUserInfoViewed == true && App.PartToExam >= PartToExam.RoomLockOpenedByTeacher_04)
             {
                 if (App.PartToExam == PartToExam.AnsweringQuestionOne_05)
                 {

@@ -16,7 +16,7 @@ namespace TakingExamAPP.Helpers
         public static string[] RemoveEmptyEntriesInAnswer(this string str)
         {
             return str.Split(new string[] { " ", "　", Environment.NewLine, 
-                                            "\r".ToString(), "\r\n".ToString(), "\n".ToString() },
+                                            "\r", "\r\n", "\n" },
                                             StringSplitOptions.RemoveEmptyEntries);
         }
 
@@ -105,7 +105,7 @@ namespace TakingExamAPP.Helpers
 
             str = sb.ToString();
             return str.Split(new string[] { " ", "　", Environment.NewLine, 
-                                            "\r".ToString(), "\r\n".ToString(), "\n".ToString() },
+                                            "\r", "\r\n", "\n" },
                                             StringSplitOptions.RemoveEmptyEntries);
         }
 

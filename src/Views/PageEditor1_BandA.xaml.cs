@@ -171,7 +171,7 @@ namespace TakingExamAPP.Views
             // and the caret ends after the inserted punctuation.
             TextPointer curCaret = txtEditor.CaretPosition;
             TextPointer curPointer = new System.Windows.Documents.TextRange(curCaret, curCaret).Start;
-            var offset = ((TextPointer)curPointer.DocumentStart).GetOffsetToPosition(curPointer);
+            var offset = curPointer.DocumentStart.GetOffsetToPosition(curPointer);
             curPointer = curPointer.DocumentStart.GetPositionAtOffset(offset, LogicalDirection.Forward);
 
             var btn = (ContentControl)sender;
@@ -250,8 +250,7 @@ namespace TakingExamAPP.Views
             );
             // The Text property on a TextRange object returns a string
             // representing the plain text content of the TextRange.
-            var textInRRB = Microsoft.VisualBasic.Strings.StrConv(textRange.Text.TrimEnd(), Microsoft.VisualBasic.VbStrConv.Wide, 0);
-            return textInRRB;
+            return Microsoft.VisualBasic.Strings.StrConv(textRange.Text.TrimEnd(), Microsoft.VisualBasic.VbStrConv.Wide, 0);
         }
 
         private void txtEditor_TextChanged(object sender, TextChangedEventArgs e)

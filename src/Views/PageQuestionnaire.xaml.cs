@@ -101,8 +101,7 @@ namespace TakingExamAPP.Views
                 // The stage is set before navigating so the next page sees the finished state.
                 App.PartToExam = TakingExamAPP.DataStructures.Enumerations.PartToExam.ExamFinished_08;
 
-                MainWindow mainWindow;
-                mainWindow = Application.Current.MainWindow as MainWindow;
+                MainWindow mainWindow = Application.Current.MainWindow as MainWindow;
                 mainWindow.NavigateNext();
             }
         }

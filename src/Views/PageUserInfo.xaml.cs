@@ -91,8 +91,7 @@ namespace TakingExamAPP.Views
             paragraph.Inlines.Add(levelName);
 
             paragraph.Inlines.Add("Level : ");
-            string bandStr = "Band A";
-            paragraph.Inlines.Add(bandStr);
+            paragraph.Inlines.Add("Band A");
             paragraph.Inlines.Add(Environment.NewLine);
             paragraph.Inlines.Add(Environment.NewLine);
 

@@ -54,11 +54,10 @@ namespace TakingExamAPP.Views
         #region storyboard
         private void playStoryBoard()
         {
-            Storyboard aStoryboard = null;
             played = true;
             // Stop before Begin restarts the media timeline from the start if the storyboard was
             // already running.
-            aStoryboard = this.FindResource("Storyboard_en") as Storyboard;
+            Storyboard aStoryboard = this.FindResource("Storyboard_en") as Storyboard;
             aStoryboard.Stop(this);
             aStoryboard.Begin(this);
         }
@@ -68,7 +67,7 @@ namespace TakingExamAPP.Views
         {
             if (this.mediaPlayer != null)
             {
-                this.mediaPlayer.Volume = (Double)this.volumeSlider.Value;
+                this.mediaPlayer.Volume = this.volumeSlider.Value;
             }
         }
 
@@ -113,8 +112,7 @@ namespace TakingExamAPP.Views
         /// </summary>
         private void FadeOutThenNavigate()
         {
-            Storyboard aStoryboard = null;
-            aStoryboard = this.FindResource("Storyboard_fadeOut") as Storyboard;
+            Storyboard aStoryboard = this.FindResource("Storyboard_fadeOut") as Storyboard;
             aStoryboard.Stop(this);
             aStoryboard.Begin(this);
         }
