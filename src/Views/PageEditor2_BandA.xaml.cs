@@ -160,8 +160,8 @@ namespace TakingExamAPP.Views
 
             // This assumes the application's main window is a MainWindow; otherwise the cast gives
             // null and the next call throws.
-            MainWindow nextPage = Application.Current.MainWindow as MainWindow;
-            nextPage.NavigateNext();
+            MainWindow mainWindow = Application.Current.MainWindow as MainWindow;
+            mainWindow.NavigateNext();
         }
 
         /// <summary>
@@ -294,9 +294,9 @@ namespace TakingExamAPP.Views
 
                 // The Forward-gravity pointer ends up after the inserted spaces, so the caret
                 // follows the indentation.
-                TextPointer t1 = richTextBox.CaretPosition.GetPositionAtOffset(0, LogicalDirection.Forward);
+                TextPointer newOffset = richTextBox.CaretPosition.GetPositionAtOffset(0, LogicalDirection.Forward);
                 richTextBox.CaretPosition.InsertTextInRun("\u3000\u3000");
-                richTextBox.CaretPosition = t1;
+                richTextBox.CaretPosition = newOffset;
                 e.Handled = true;
             }
 
